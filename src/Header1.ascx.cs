@@ -335,8 +335,10 @@ public partial class OnlineExamSystem_control_Header1 : System.Web.UI.UserContro
         SqlDataReader chkReader = comDbVaild.ExecuteReader();
 
         chkReader.Read();
+        string matches          = chkReader[0].ToString();
+        chkReader.Close();
 
-        if (chkReader[0].ToString() != "0")
+        if (matches != "0")
         {
             #region For Update Password
             string updateQuery      = "update Profile_creation set Password = @newpwd where Emp_code = @empCode";

@@ -13,27 +13,6 @@ public partial class New_Questionupload : System.Web.UI.Page
 
     CommanFuction CF = new CommanFuction();
 
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        if (Convert.ToString(Session["rights"]) != "A")
-        {
-            Response.Redirect("index.aspx");
-        }
-
-        if (!IsPostBack)
-        {
-            lbl_com_name.Text = CF.fetchdata_from_column_select("comp_name", "Admin_Creation") + " , Welcome Admin";
-            lbl_userid.Text = (Session["empcode"]).ToString();
-            ddlJobId.SelectedIndex = ddlJobId.Items.IndexOf(ddlJobId.Items.FindByValue(CF.fetchdata_from_column_select("max(Job_id)", "Question_upload_status")));
-
-            if (ddlJobId.SelectedValue.ToString() != "0")
-            {
-                fetchData(newQuestionId.Text, lbl_userid.Text, ddlJobId.SelectedValue);
-                fetchDateTime(ddlJobId.SelectedValue);
-            }
-        }
-    }
-
     #region For Get the Date and Time
     private void fetchDateTime(string jobId)
     {
@@ -76,49 +55,10 @@ public partial class New_Questionupload : System.Web.UI.Page
     #endregion
 
     #region Others Operation
-    protected void Signout_Click(object sender, EventArgs e)
-    {
-        Session.Clear();
-
-        Response.Redirect("Index.aspx");
-    }
 
     protected void VisiblePanels(Boolean m1, Boolean m2, Boolean m3, Boolean m4, Boolean m5, Boolean m6, Boolean m7, Boolean m8)
     {
     }
-    #endregion
-
-    #region Control to Apply New Question Operation
-
-    protected void lnk_company_control_Click(object sender, EventArgs e)
-    {
-        Session["Empcode"] = lbl_userid.Text;
-
-        Session["newCompId"] = record_id.Text;
-
-        Response.Redirect("Questionupload.aspx");
-    }
-
-
-    protected void Admin_Question_set_Click(object sender, EventArgs e)
-    {
-        Session["newCompId"] = record_id.Text;
-        Response.Redirect("Admin_question_set.aspx");
-
-    }
-    protected void Own_Exm_Questn_Click(object sender, EventArgs e)
-    {
-        Session["newCompId"] = record_id.Text;
-        Response.Redirect("OwnQuestionPaper.aspx");
-
-    }
-    protected void lnk_no_of_reg_Click(object sender, EventArgs e)
-    {
-        Session["newCompId"] = record_id.Text;
-        Response.Redirect("Admin_slot_control.aspx");
-
-    }
-
     #endregion
 
     #region For Save the Exam Date Time

@@ -9,29 +9,9 @@ using System.Web.UI.HtmlControls;
 
 public partial class New_Questionupload : System.Web.UI.Page
 {
-    /// <summary>
-    /// On first load the label shows the number the next saved question will get, taken as the
-    /// current row count plus one.
-    /// </summary>
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        string str;
-        if (!IsPostBack)
-        {
-            str = "select count(*) from tblquestionbank";
-            SqlCommand command1 = new SqlCommand(str, conn);
-            conn.Open();
-            // COUNT(*) comes back boxed as an Int32, so the direct cast holds; an empty table
-            // gives 0 and the label shows 1.
-            int res = (int)command1.ExecuteScalar();
-            res = res + 1;
-            lbl_question_no.Text = res.ToString();
-            conn.Close();
-        }
-    }
-
     protected void button_next_Click(object sender, EventArgs e)
     {
+        SqlConnection conn = new SqlConnection(this.conn);
         // The saved image name is only the client file name; the uploaded bytes are not written
         // anywhere here.
         int Status = SM_Settings.InsertQuestion(0, Convert.ToInt32(ddl_select_skill.SelectedValue), 

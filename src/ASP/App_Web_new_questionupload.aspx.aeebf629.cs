@@ -10,9 +10,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using ASP;
-    using ClassDS;
-    using ClassDLL.onlineexamsystem.classes;
-    using ClassDLL.onlineexamsystem.repository;
 
 
     public partial class onlineexamsystem_new_questionupload_aspx : global::New_Questionupload, System.Web.IHttpHandler {
@@ -39,7 +36,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl1;
             // Label14's builder assigns the page field before returning, so the code-behind can
             // reach the label once this cell exists.
-            @__ctrl1 = this.__BuildControlLabel14();
+            @__ctrl1 = this.BuildLabel14();
             @__parser.AddParsedSubObject(@__ctrl1);
 
 

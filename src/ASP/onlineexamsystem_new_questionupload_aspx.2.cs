@@ -47,27 +47,27 @@ namespace ASP {
             __ctrl.Add(__ctrl44);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl54;
-            __ctrl54 = this.__BuildControl__control183();
+            __ctrl54 = this.BuildSkillRow();
             __ctrl.Add(__ctrl54);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl88;
-            __ctrl88 = this.__BuildControl__control200();
+            __ctrl88 = this.BuildQuestionNumberRow();
             __ctrl.Add(__ctrl88);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl98;
-            __ctrl98 = this.__BuildControl__control205();
+            __ctrl98 = this.BuildQuestionTextRow();
             __ctrl.Add(__ctrl98);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl108;
-            __ctrl108 = this.__BuildControl__control210();
+            __ctrl108 = this.BuildQuestionImageRow();
             __ctrl.Add(__ctrl108);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl118;
-            __ctrl118 = this.__BuildControl__control215();
+            __ctrl118 = this.BuildAnswerHeadingRow();
             __ctrl.Add(__ctrl118);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl128;
-            __ctrl128 = this.__BuildControl__control220();
+            __ctrl128 = this.BuildAnswerARow();
             __ctrl.Add(__ctrl128);
 
             System.Web.UI.HtmlControls.HtmlTableRow __ctrl138;
