@@ -1,9 +1,11 @@
 // Client-side checks of the question-upload page; the page's buttons return what these return.
 
-// Asks before a final step and leaves the answer in HiddenField6 for the server.
+// Asks before a final step and leaves the answer in HiddenField6, where the view shows it.
 function Confirmed() {
     var ok = confirm("Are you sure? This can not be changed later.");
-    document.getElementById("HiddenField6").value = ok ? "true" : "false";
+    var answer = document.getElementById("HiddenField6");
+    if (answer != null)
+        answer.value = ok ? "true" : "false";
     return ok;
 }
 
