@@ -10,10 +10,12 @@ insert into Question_upload_status (Question_id, Company_Code, Job_id, Exam_Date
 insert into JobExamDetails (ComUid, JobID, ExamID, NoOfSlot, ExamRequestUser) values
     ('C1', 'JOB1', 'EXOPEN', '0', '3'),
     ('C1', 'JOBS', 'EXSLOT', '0', '3'),
+    ('C1', 'JOBS', 'EXRULE', '0', '3'),
     ('C1', 'JOBP', 'EXPICK', '0', '3'),
     ('C1', 'JOBB', 'EXBOOK', '0', '3'),
     ('C1', 'JOBD', 'EXDUP', '0', '3'),
     ('C1', 'JOBL', 'EXLIMIT', '0', '3'),
+    ('C1', 'JOBL', 'EXLIMIT2', '0', '3'),
     ('C1', 'JOBG', 'EXGRID', '1', '4'),
     ('C1', 'JOBF', 'EXFIN', '1', '3'),
     ('C1', 'JOBN', 'EXNAV', '0', '3'),
