@@ -592,12 +592,17 @@ namespace ASP {
             @__ctrl1.TemplateControl = this;
             @__ctrl1.ApplyStyleSheetSkin(this.Page);
             @__ctrl1.ID = "lnkSlotDuration";
-            @__ctrl1.DataBinding += new System.EventHandler(this.@__DataBindingEndTime);
+            @__ctrl1.DataBinding += new System.EventHandler(this.@__DataBindingEndTimeLink);
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         }
 
         public void @__DataBindingEndTime(object sender, System.EventArgs e) {
-            System.Web.UI.ITextControl target = ((System.Web.UI.ITextControl)(sender));
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            target.Text = System.Convert.ToString(this.Eval("EndTime"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+
+        public void @__DataBindingEndTimeLink(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.LinkButton target = ((System.Web.UI.WebControls.LinkButton)(sender));
             target.Text = System.Convert.ToString(this.Eval("EndTime"), System.Globalization.CultureInfo.CurrentCulture);
         }
 

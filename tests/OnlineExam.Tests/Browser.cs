@@ -123,6 +123,14 @@ public class Browser
         return Post(form);
     }
 
+    /// <summary>Clicks the first postback link whose text is this.</summary>
+    public Browser Follow(string linkText)
+    {
+        Match link = Regex.Match(Html, "<a[^>]*href=\"javascript:__doPostBack\\(&#39;([^&]*)&#39;,&#39;([^&]*)&#39;\\)\"[^>]*>" + Regex.Escape(linkText) + "</a>");
+        Assert.True(link.Success, "no link " + linkText);
+        return PostBack(link.Groups[1].Value, link.Groups[2].Value);
+    }
+
     Browser Post(Dictionary<string, string> form, params (string name, string path)[] files)
     {
         HttpContent content;

@@ -63,17 +63,10 @@ public class ScheduleTests
         Assert.Equal("0", site.Scalar("select NoOfSlot from JobExamDetails where ExamID = 'EXRULE'"));
     }
 
-    /// <summary>Clicks the time-slot link with this text.</summary>
-    static Browser PickTime(Browser b, string time)
-    {
-        string target = System.Text.RegularExpressions.Regex.Match(b.Html, "__doPostBack\\(&#39;(DataList1\\$ctl\\d+\\$lnkTimeSlot)&#39;,&#39;&#39;\\)\">" + time).Groups[1].Value;
-        return b.PostBack(target);
-    }
-
     [Fact]
     public void PickingATimeFillsTheSlotTimesAndTheDurationCanBeChanged()
     {
-        Browser b = PickTime(WithSlots("JOBP", "EXPICK", "01/15/2027", "50", "50"), "10:00AM - 11:00AM");
+        Browser b = WithSlots("JOBP", "EXPICK", "01/15/2027", "50", "50").Follow("10:00AM - 11:00AM");
         Assert.Equal("10:00AM", b.Fields["txt_exam_start_time"]);
         Assert.Equal("11:00AM", b.Fields["txt_exam_end_time"]);
         Assert.DoesNotContain("Txt_slot_duration", b.Html);
@@ -92,7 +85,7 @@ public class ScheduleTests
     [Fact]
     public void TheSlotDurationIsTwentyToFiftyNineMinutes()
     {
-        Browser b = PickTime(WithSlots("JOBP", "EXPICK", "01/15/2027", "50", "50"), "10:00AM - 11:00AM");
+        Browser b = WithSlots("JOBP", "EXPICK", "01/15/2027", "50", "50").Follow("10:00AM - 11:00AM");
         foreach (string minutes in new[] { "19", "60" })
         {
             b.Click("Button_Change");
@@ -109,14 +102,14 @@ public class ScheduleTests
     [Fact]
     public void SchedulingEverySlotBooksThemAndEndsTheScheduling()
     {
-        Browser b = PickTime(WithSlots("JOBB", "EXBOOK", "01/10/2027", "60", "30"), "09:00AM - 10:00AM");
+        Browser b = WithSlots("JOBB", "EXBOOK", "01/10/2027", "60", "30").Follow("09:00AM - 10:00AM");
         b.Click("btn_Submit1");
         Assert.Equal("Your Exam Is Scheduled Successfully.", b.TextOf("lblmsg_ExamDateTime"));
         Assert.Equal("09:00AM - 10:00AM|1", site.Scalar("select TimeSlot || '|' || ScheduledExam from BookExamSlot where SlotNo = '1' and DateOfExam = '2027-01-10 00:00:00'"));
         Assert.Equal("60|30|5|09:00AM|10:00AM", site.Scalar("select TotalCandidate || '|' || CandidatePerSlot || '|' || TotalQuestion || '|' || StartTime || '|' || EndTime from ExamSchedule where ExamID = 'EXBOOK' and NoOfSlot = 'Slot 1'"));
         Assert.Equal("3", site.Scalar("select ExamRequestUser from JobExamDetails where ExamID = 'EXBOOK'"));
 
-        b = PickTime(b, "02:00PM - 03:00PM");
+        b = b.Follow("02:00PM - 03:00PM");
         b.Click("btn_Submit1");
         Assert.Equal("Slot Scheduled Successfully", b.Alert);
         Assert.Equal("2", site.Scalar("select count(*) from Exam_SlotDetails where ExamID = 'EXBOOK'"));
@@ -127,9 +120,9 @@ public class ScheduleTests
     [Fact]
     public void AnExamCantTakeOneTimeTwiceOnADate()
     {
-        Browser b = PickTime(WithSlots("JOBD", "EXDUP", "01/11/2027", "60", "30"), "09:00AM - 10:00AM");
+        Browser b = WithSlots("JOBD", "EXDUP", "01/11/2027", "60", "30").Follow("09:00AM - 10:00AM");
         b.Click("btn_Submit1");
-        b = PickTime(b, "09:00AM - 10:00AM");
+        b = b.Follow("09:00AM - 10:00AM");
         b.Click("btn_Submit1");
         Assert.Equal("Slot Already Booked.Please Select Another Slot.", b.TextOf("lblmsg_ExamDateTime"));
         Assert.Equal("1", site.Scalar("select count(*) from Exam_SlotDetails where ExamID = 'EXDUP'"));
@@ -139,11 +132,72 @@ public class ScheduleTests
     [Fact]
     public void ATimeTakesThreeExamsADate()
     {
-        Browser b = PickTime(WithSlots("JOBL", "EXLIMIT", "01/12/2027", "30", "30"), "09:00AM - 10:00AM");
+        Browser b = WithSlots("JOBL", "EXLIMIT", "01/12/2027", "30", "30").Follow("09:00AM - 10:00AM");
         b.Click("btn_Submit1");
         Assert.Equal("3", site.Scalar("select ScheduledExam from BookExamSlot where SlotNo = '1' and DateOfExam = '2027-01-12 00:00:00'"));
         // A fourth exam finds the time full.
         b = WithSlots("JOBL", "EXLIMIT2", "01/12/2027", "30", "30");
         Assert.Matches("<a[^>]*aspNetDisabled[^>]*>09:00AM - 10:00AM</a>", b.Html);
+    }
+
+    [Fact]
+    public void TheScheduledSlotCanBeShownAndMovedToAnotherDate()
+    {
+        Browser b = site.Company("JOBG", "EXGRID", "01/13/2027");
+        b.Follow("Select");
+        Assert.Equal("10:00AM", b.Fields["txt_exam_start_time"]);
+        Assert.Equal("11:00AM", b.Fields["txt_exam_end_time"]);
+        Assert.Equal("60", b.Fields["txt_exam_duration_per_slot"]);
+        Assert.Equal("30", b.Fields["txt_total_candidate"]);
+
+        b.Follow("Edit");
+        b.Follow("Cancel");
+        Assert.DoesNotContain(">Update</a>", b.Html);
+
+        b.Follow("Edit");
+        string date = b.Fields.Keys.Single(k => k.StartsWith("grdSlottedExam$") && b.Fields[k].Contains("/2027"));
+        b.Fields[date] = "not a date";
+        b.Follow("Update");
+        Assert.Equal("Enter Correct Data mm/dd/year format", b.Alert);
+
+        b.Fields[date] = "01/16/2027";
+        b.Follow("Update");
+        Assert.Equal("Slot Updated Successfully", b.TextOf("lblmsg_ExamDateTime"));
+        Assert.Equal("2027-01-16 00:00:00", site.Scalar("select SlotDate from Exam_SlotDetails where ExamID = 'EXGRID'"));
+        Assert.Equal("2027-01-16 00:00:00", site.Scalar("select ExamDate from ExamSchedule where ExamID = 'EXGRID'"));
+        Assert.Equal("1", site.Scalar("select ScheduledExam from BookExamSlot where SlotNo = '2' and DateOfExam = '2027-01-16 00:00:00'"));
+        Assert.Equal("0", site.Scalar("select ScheduledExam from BookExamSlot where SlotNo = '2' and DateOfExam = '2027-01-13 00:00:00'"));
+    }
+
+    [Fact]
+    public void FinishingTheSchedulingNeedsTheConfirmation()
+    {
+        Browser b = site.Company("JOBF", "EXFIN", "01/17/2027");
+        b.Fields["HiddenField6"] = "false";
+        b.PostBack("lnkFinalSelection2");
+        Assert.Equal("3", site.Scalar("select ExamRequestUser from JobExamDetails where ExamID = 'EXFIN'"));
+        b.Fields["HiddenField6"] = "true";
+        b.PostBack("lnkFinalSelection2");
+        Assert.Equal("Final Slot TimeSlot Is Ready For Your Online Examination", b.TextOf("lblmsg_ExamDateTime"));
+        Assert.Equal("4", site.Scalar("select ExamRequestUser from JobExamDetails where ExamID = 'EXFIN'"));
+    }
+
+    [Fact]
+    public void TheMenuLeadsBackToTheScheduleToThePortalAndOut()
+    {
+        Browser b = site.Company("JOBN", "EXNAV", "01/18/2027");
+        b.PostBack("Own_Exm_Questn");
+        Assert.DoesNotContain("tblExamSchedule", b.Html);
+        b.PostBack("lnk_candidate_control");
+        Assert.Contains("tblExamSchedule", b.Html);
+        b.PostBack("lnk_no_of_reg");
+        Assert.Equal("http://www.jobportal.example/Job/CompanyAccount.aspx", b.ExternalRedirect);
+
+        b = site.Company("JOBN", "EXNAV", "01/18/2027");
+        string page = b.Url;
+        b.PostBack("Signout");
+        Assert.Equal("http://www.jobportal.example/Job/Home.aspx", b.ExternalRedirect);
+        b.Get(page);
+        Assert.Equal("http://www.jobportal.example/Job/Home.aspx", b.ExternalRedirect);
     }
 }

@@ -18,7 +18,7 @@ insert into JobExamDetails (ComUid, JobID, ExamID, NoOfSlot, ExamRequestUser) va
     ('C1', 'JOBL', 'EXLIMIT2', '0', '3'),
     ('C1', 'JOBG', 'EXGRID', '1', '4'),
     ('C1', 'JOBF', 'EXFIN', '1', '3'),
-    ('C1', 'JOBN', 'EXNAV', '0', '3'),
+    ('C1', 'JOBN', 'EXNAV', '0', '5'),
     ('C1', 'JOBQ', 'EXQ3', '0', '3'),
     ('C1', 'JOBQ', 'EXQ4', '1', '4'),
     ('C1', 'JOBQ', 'EXQ6', '1', '6'),
