@@ -2129,6 +2129,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                 path3 = path2;
                 getext = "";
             }
+            Session["filepath"] = null;
             if (getext == ".jpg" || getext == ".JPG" || getext == ".jpeg" || getext == "")
             {
                 Random r = new Random();
@@ -2430,6 +2431,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                 path3 = path2;
                 getext = "";
             }
+            Session["filepath"] = null;
             if (getext == ".jpg" || getext == ".JPG" || getext == ".jpeg" || getext == "")
             {
                 Random r = new Random();

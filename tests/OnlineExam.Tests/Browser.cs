@@ -116,7 +116,7 @@ public class Browser
     /// <summary>Follows a __doPostBack link or control, found by its target, as its script would.</summary>
     public Browser PostBack(string target, string argument = "")
     {
-        Assert.Contains("__doPostBack(&#39;" + target + "&#39;", Html.Replace("'", "&#39;").Replace("\\'", "&#39;"));
+        Assert.Contains("__doPostBack('" + target + "'", Html.Replace("\\&#39;", "'").Replace("&#39;", "'").Replace("\\'", "'"));
         Dictionary<string, string> form = new Dictionary<string, string>(Fields);
         form["__EVENTTARGET"] = target;
         form["__EVENTARGUMENT"] = argument;
@@ -134,18 +134,21 @@ public class Browser
     Browser Post(Dictionary<string, string> form, params (string name, string path)[] files)
     {
         HttpContent content;
-        if (files.Length == 0)
+        if (!Html.Contains("enctype=\"multipart/form-data\""))
             content = new FormUrlEncodedContent(form);
         else
         {
+            // As a browser does, every file field is sent, an empty one with no file name.
             MultipartFormDataContent multipart = new MultipartFormDataContent();
             foreach (KeyValuePair<string, string> f in form)
                 multipart.Add(new StringContent(f.Value ?? ""), f.Key);
-            foreach ((string name, string path) in files)
+            foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"file\"[^>]*>"))
             {
-                ByteArrayContent file = new ByteArrayContent(File.ReadAllBytes(path));
+                string name = Attr(m.Value, "name");
+                string path = files.Where(f => f.name == name).Select(f => f.path).FirstOrDefault();
+                ByteArrayContent file = new ByteArrayContent(path == null ? new byte[0] : File.ReadAllBytes(path));
                 file.Headers.ContentType = new MediaTypeHeaderValue("application/octet-stream");
-                multipart.Add(file, name, Path.GetFileName(path));
+                multipart.Add(file, name, path == null ? "\"\"" : Path.GetFileName(path));
             }
             content = multipart;
         }
