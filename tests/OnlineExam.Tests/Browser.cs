@@ -152,7 +152,8 @@ public class Browser
             }
             content = multipart;
         }
-        string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
+        // The page's form; the staff header writes a form of its own ahead of the page.
+        string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"[^>]*id=\"form1\"").Groups[1].Value);
         return Send(new HttpRequestMessage(HttpMethod.Post, Absolute(action)) { Content = content });
     }
 
