@@ -14,12 +14,25 @@ namespace OnlineExam.Tests;
 public sealed class Site : IDisposable
 {
     readonly List<Process> processes = new List<Process>();
-    readonly string run;
-    public readonly string BaseUrl;
-    public readonly string SiteRoot;
-    readonly string dbFile;
+    string run;
+    public string BaseUrl;
+    public string SiteRoot;
+    string dbFile;
 
     public Site()
+    {
+        try
+        {
+            Start();
+        }
+        catch
+        {
+            Dispose();
+            throw;
+        }
+    }
+
+    void Start()
     {
         string root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "OnlineExam.sln")))
