@@ -38,8 +38,6 @@ public sealed class Site : IDisposable
         while (!File.Exists(Path.Combine(root, "OnlineExam.sln")))
             root = Path.GetDirectoryName(root);
         run = Directory.CreateTempSubdirectory("onlineexam-tests").FullName;
-        // nginx's workers, which hold the bodies of large posts in @RUN@/body, run as another user.
-        File.SetUnixFileMode(run, (UnixFileMode)Convert.ToInt32("755", 8));
         int sqlPort = FreePort(), fastcgiPort = FreePort(), httpPort = FreePort();
         BaseUrl = "http://127.0.0.1:" + httpPort;
 
