@@ -478,7 +478,7 @@ public partial class OnlineExamSystem_control_Header1 : System.Web.UI.UserContro
         Response.Write("                                                         <a class=\"myButton off\" id=\"lockcandidate_control\" href=\"index.aspx\">Back</a><span id=\"Lnkbtnupdatepass\"></span></a>");
         Response.Write("                                                     </td><td>");
         Response.Write("                                                         <td align=\"center\" valign=\"bottom\" width=\"145\">");
-        Response.Write("                                                             <a class=\"myButton off\" id=\"Btnupdatepass\" runat=\"server\"  onserverclick=\"btnOK_Click\" >Ok</a>");
+        Response.Write("                                                             <a class=\"myButton off\" id=\"Btnupdatepass\" href=\"" + Page.ClientScript.GetPostBackClientHyperlink(FindControl("btnOK"), "") + "\" >Ok</a>");
         Response.Write("                                                         </td>");
         Response.Write("                                                     </tr>");
         Response.Write("                                                 </table>");
@@ -517,7 +517,7 @@ public partial class OnlineExamSystem_control_Header1 : System.Web.UI.UserContro
                 Session["job_id"]       = arrayList[1];
                 Session["exam_id"]      = arrayList[2];
                 Session["comp_code"]    = arrayList[3];
-                Response.Redirect("http://localhost/Online_Examination_System/candidatelogin.aspx");
+                Response.Redirect("/Online_Examination_System/candidatelogin.aspx");
             }
             else
             {

@@ -99,8 +99,10 @@ public partial class New_Questionupload : System.Web.UI.Page
                 SqlDataReader reader= selectCmd.ExecuteReader();
 
                 reader.Read();
-                
-                if (reader["Rights"].ToString() == "A")
+                string rights = reader["Rights"].ToString();
+                reader.Close();
+
+                if (rights == "A")
                 {
                     string selectExam       = "select max(Job_id) from Question_upload_status where Job_id=@jobId";
                     SqlCommand examCmd      = new SqlCommand(selectExam, CF.osql.conn);
@@ -115,8 +117,6 @@ public partial class New_Questionupload : System.Web.UI.Page
 
                    
                 }
-
-                reader.Close();
             }
             else
             {

@@ -12,8 +12,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     protected void button_next_Click(object sender, EventArgs e)
     {
         SqlConnection conn = new SqlConnection(this.conn);
-        // The saved image name is only the client file name; the uploaded bytes are not written
-        // anywhere here.
+        // The image is kept in image/ under its client file name, the name saved with the question.
+        if (FileUpload_ques_image.HasFile)
+            FileUpload_ques_image.SaveAs(Server.MapPath("image\\") + FileUpload_ques_image.FileName);
         int Status = SM_Settings.InsertQuestion(0, Convert.ToInt32(ddl_select_skill.SelectedValue), 
             txt_question_text.Text,
             FileUpload_ques_image.FileName,

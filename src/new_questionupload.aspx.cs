@@ -313,7 +313,8 @@ public partial class New_Questionupload : System.Web.UI.Page
         catch (Exception er)
         {
             lbl_msg.Text = er.Message.ToString();
-            trans.Rollback();
+            if (trans != null)
+                trans.Rollback();
         }
         finally
         {
@@ -334,7 +335,10 @@ public partial class New_Questionupload : System.Web.UI.Page
             txt_exam_date.Text = date;
             if (txt_total_candidate.Text != "")
             {
-                if (Convert.ToInt32(txt_exam_per_slot.Text) <= 300)
+                int perSlot;
+                if (!int.TryParse(txt_exam_per_slot.Text, out perSlot))
+                    lblmsg_ExamDateTime.Text = "Enter Number Of Candidate Per Slot";
+                else if (perSlot <= 300)
                 {
                     SqlConnection conn2 = new SqlConnection(conn);
                     SqlCommand cmd = null;
@@ -384,15 +388,18 @@ public partial class New_Questionupload : System.Web.UI.Page
                     catch (Exception er)
                     {
                         lbl_msg.Text = er.Message.ToString();
-                        trans.Rollback();
+                        if (trans != null)
+                            trans.Rollback();
 
                     }
                     finally
                     {
                         conn2.Dispose();
-                        trans.Dispose();
+                        if (trans != null)
+                            trans.Dispose();
                         conn2.Close();
-                        cmd.Dispose();
+                        if (cmd != null)
+                            cmd.Dispose();
                         lblmsg_ExamDateTime.Visible = true;
                     }
 
@@ -438,8 +445,10 @@ public partial class New_Questionupload : System.Web.UI.Page
         {
             lblmsg_ExamDateTime.Text = er.Message.ToString();
         }
-
-
+        finally
+        {
+            conn1.Close();
+        }
     }
     //here time is passing through datalist
     protected void SelectedTimeSlot(object source, DataListCommandEventArgs e)
@@ -2346,6 +2355,8 @@ public partial class New_Questionupload : System.Web.UI.Page
                 DropDownList2.SelectedIndex = 3;
             if (ans.Text == "d")
                 DropDownList2.SelectedIndex = 4;
+            if (ans.Text == "e")
+                DropDownList2.SelectedIndex = 5;
         }
     }
     //after click the upload button
@@ -2371,7 +2382,7 @@ public partial class New_Questionupload : System.Web.UI.Page
             }
             else
             {
-                path = "N/A";
+                path = Image8.Visible ? Image8.ImageUrl : "N/A";
             }
             string query;
             query = "Update Exam_Question set QuestionText=@QuestionText,QuestionImage=@QuestionImage,Ans_option_a=@Ans_option_a,Ans_option_b=@Ans_option_b,Ans_option_c=@Ans_option_c,Ans_option_d=@Ans_option_d,Ans_option_e=@Ans_option_e,Answer=@Answer where ExamID=@ExamID and JobID=@JobID and CompanyID=@CompanyID and QuestionNo=@QuestionNo";

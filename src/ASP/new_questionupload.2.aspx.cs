@@ -484,7 +484,7 @@ public partial class onlineexamsystem_new_questionupload_aspx : global::New_Ques
 
         __ctrl2 = __BuildControlGridView2();
         __parser.AddParsedSubObject(__ctrl2);
-        __parser.AddParsedSubObject(new LiteralControl("<br /"));
+        __parser.AddParsedSubObject(new LiteralControl("<br />"));
         return __ctrl;
     }
 

@@ -15,7 +15,7 @@ public class Browser
     readonly string baseUrl;
     public string Url;
     public string Html;
-    /// <summary>Where the last request was sent outside this site, if it was.</summary>
+    /// <summary>Where the last request was sent outside this site's page and sign-in, if it was.</summary>
     public string ExternalRedirect;
     public Dictionary<string, string> Fields = new Dictionary<string, string>();
 
@@ -46,7 +46,7 @@ public class Browser
         while ((int)response.StatusCode / 100 == 3)
         {
             string location = response.Headers.Location.IsAbsoluteUri ? response.Headers.Location.ToString() : baseUrl + response.Headers.Location;
-            if (!location.StartsWith(baseUrl))
+            if (!location.StartsWith(baseUrl + "/OnlineExamSystem/") && !location.StartsWith(baseUrl + "/portal.ashx"))
             {
                 ExternalRedirect = location;
                 return this;

@@ -52,10 +52,12 @@ public class HeaderTests
         Assert.Equal("Invalid Old Password!!!", b.TextOf("Header1_lblmsg"));
         Assert.Equal("secret", site.Scalar("select Password from Profile_creation where Emp_code = 'staff1'"));
 
+        // The Ok of the panel that the change button writes out posts back as the Ok button.
+        b.Click("Header1$btn_chg_pwd");
         b.Fields["Header1$passwordasked"] = "secret";
         b.Fields["Header1$lbl_pwd"] = "secret";
         b.Fields["Header1$finalpwd"] = "changed";
-        b.Click("Header1$btnOK");
+        b.PostBack("Header1$btnOK");
         Assert.Equal("Password changed Successfully!!!", b.TextOf("Header1_lblmsg"));
         Assert.Equal("changed", site.Scalar("select Password from Profile_creation where Emp_code = 'staff1'"));
     }
@@ -72,6 +74,6 @@ public class HeaderTests
         Assert.Equal("Invalid Login", b.Alert);
         b.Fields["Header1$lblaccess_code"] = "ACC9";
         b.Click("Header1$btnlogin");
-        Assert.Equal("http://localhost/Online_Examination_System/candidatelogin.aspx", b.ExternalRedirect);
+        Assert.Equal(site.BaseUrl + "/Online_Examination_System/candidatelogin.aspx", b.ExternalRedirect);
     }
 }

@@ -121,6 +121,7 @@ public class QuestionTests
 
         b.Follow("Replace");
         Assert.Equal("Own question 11", b.Fields["txt_question"].Trim());
+        Assert.Equal("e", b.Fields["DropDownList2"]);
         b.Click("Button_cancel");
         Assert.DoesNotContain("txt_question", b.Html);
 
@@ -130,6 +131,7 @@ public class QuestionTests
         b.Fields["DropDownList2"] = "d";
         b.Click("Button_submit_replace");
         Assert.Equal("Update Successful", b.Alert);
-        Assert.Equal("Replaced question|new a|d|N/A", site.Scalar("select QuestionText || '|' || Ans_option_a || '|' || Answer || '|' || QuestionImage from Exam_Question where ExamID = 'EXREP' and QuestionNo = 11"));
+        // Without a new image the question keeps its own.
+        Assert.Equal("Replaced question|new a|d|~/OnlineExamSystem/image/q11.jpg", site.Scalar("select QuestionText || '|' || Ans_option_a || '|' || Answer || '|' || QuestionImage from Exam_Question where ExamID = 'EXREP' and QuestionNo = 11"));
     }
 }

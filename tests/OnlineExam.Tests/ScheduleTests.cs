@@ -60,6 +60,12 @@ public class ScheduleTests
         Assert.Equal("You Can Not Select More Than 300 Student Per Slot", b.Alert);
         b = WithSlots("JOBS", "EXRULE", "01/14/2027", "", "40");
         Assert.Equal("Enter Total Number Of Candidate", b.TextOf("lblmsg_ExamDateTime"));
+        b = WithSlots("JOBS", "EXRULE", "01/14/2027", "100", "");
+        Assert.Equal("Enter Number Of Candidate Per Slot", b.TextOf("lblmsg_ExamDateTime"));
+        b = WithSlots("JOBS", "EXRULE", "01/14/2027", "100", "0");
+        Assert.Equal("Attempted to divide by zero.", b.TextOf("lbl_msg"));
+        b = WithSlots("JOBS", "EXRULE", "01/14/2027", "0", "40");
+        Assert.Equal("0", b.Fields["txt_exam_slot"]);
         Assert.Equal("0", site.Scalar("select NoOfSlot from JobExamDetails where ExamID = 'EXRULE'"));
     }
 

@@ -55,7 +55,7 @@ insert into Exam_Question (CompanyID, JobID, ExamID, QuestionNo, QuestionType, Q
     ('C1', 'JOBR', 'EXREP', 8, 'Math', 'Own question 8', 'N/A', '1', '2', '3', '4', '5', 'a', '0'),
     ('C1', 'JOBR', 'EXREP', 9, 'Math', 'Own question 9', 'N/A', '1', '2', '3', '4', '5', 'a', '0'),
     ('C1', 'JOBR', 'EXREP', 10, 'Math', 'Own question 10', 'N/A', '1', '2', '3', '4', '5', 'a', '0'),
-    ('C1', 'JOBR', 'EXREP', 11, 'Math', 'Own question 11', 'N/A', '1', '2', '3', '4', '5', 'a', '0'),
+    ('C1', 'JOBR', 'EXREP', 11, 'Math', 'Own question 11', '~/OnlineExamSystem/image/q11.jpg', '1', '2', '3', '4', '5', 'e', '0'),
     ('C1', 'JOBR', 'EXREP', 12, 'Math', 'Own question 12', 'N/A', '1', '2', '3', '4', '5', 'c', '0');
 
 insert into Exam_QuestionUpload (CompanyID, QuestionType, QuestionText, QuestionImage, Ans_option_a, Ans_option_b, Ans_option_c, Ans_option_d, Ans_option_e, Answer) values
