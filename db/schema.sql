@@ -150,7 +150,7 @@ create table Question_upload_status (
     User_Code varchar(50)
 );
 
--- The question bank counted by new_questionupload.3.aspx.cs and filled by SM_Settings.InsertQuestion
+-- The question bank counted by New_Questionupload.aspx.QuestionBank.cs and filled by SM_Settings.InsertQuestion
 -- (src/App_Code/SM_Settings.cs), which always passes 0 as Question_id: it is not a key.
 create table tblquestionbank (
     Question_id int,
