@@ -9,18 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 
-
-
-
-
-using System;
-using System.Linq;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Data;
-using System.Data.SqlClient;
-
 public partial class OnlineExamSystem_control_Header1 : System.Web.UI.UserControl
 {
     CommanFuction cf = new CommanFuction();
@@ -47,7 +35,7 @@ public partial class OnlineExamSystem_control_Header1 : System.Web.UI.UserContro
     /*====================================== User Designation Fetch Function====================================*/
     private void userDesignation()
     {
-        string sql = "select Branch_Name from branch_creation where Branch_Code !='" + "1".ToString() + "'";
+        string sql = "select Branch_Name from branch_creation where Branch_Code !='1'";
         comd = new SqlCommand(sql, cf.osql.conn);
         SqlDataReader rrd = comd.ExecuteReader();
 
