@@ -25,7 +25,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         else
         {
 
-            lblmsg_ExamDateTime.Text = "Exam Date is " + "Not set".ToString();
+            lblmsg_ExamDateTime.Text = "Exam Date is Not set";
 
         }
     }
@@ -78,18 +78,18 @@ public partial class New_Questionupload : System.Web.UI.Page
             checkCmd.Parameters.AddWithValue("@jobId", ddlJobId.SelectedValue);
             checkCmd.Parameters.AddWithValue("@examDate", txtDate.Text);
             checkCmd.Parameters.AddWithValue("@examStart", txtTime.Text);
-            string tt       = Convert.ToString(checkCmd.ExecuteScalar());
+            string exists   = Convert.ToString(checkCmd.ExecuteScalar());
 
             #endregion
 
-            if (tt == "0")
+            if (exists == "0")
             {
                 string sql      = "update Question_upload_status set Exam_Date=@examDate , Exam_start=@examStart where Job_id=@jobId";
                 SqlCommand updateCmd = new SqlCommand(sql, CF.osql.conn);
                 updateCmd.Parameters.AddWithValue("@examDate", txtDate.Text);
                 updateCmd.Parameters.AddWithValue("@examStart", txtTime.Text);
                 updateCmd.Parameters.AddWithValue("@jobId", ddlJobId.SelectedValue);
-                int r           = updateCmd.ExecuteNonQuery();
+                updateCmd.ExecuteNonQuery();
 
                 lblmsg_ExamDateTime.Text = "Exam Date & Time Set Successfully";
 
@@ -111,8 +111,7 @@ public partial class New_Questionupload : System.Web.UI.Page
 
                     examReader.Read();
 
-                    string max_ID     = examReader[0].ToString();
-                    Session["max_id"] = max_ID;
+                    Session["max_id"] = examReader[0].ToString();
                     examReader.Close();
 
                    

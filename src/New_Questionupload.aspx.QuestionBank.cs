@@ -15,7 +15,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         // The image is kept in image/ under its client file name, the name saved with the question.
         if (FileUpload_ques_image.HasFile)
             FileUpload_ques_image.SaveAs(Server.MapPath("image\\") + FileUpload_ques_image.FileName);
-        int Status = SM_Settings.InsertQuestion(0, Convert.ToInt32(ddl_select_skill.SelectedValue), 
+        SM_Settings.InsertQuestion(0, Convert.ToInt32(ddl_select_skill.SelectedValue), 
             txt_question_text.Text,
             FileUpload_ques_image.FileName,
             txt_ans_a.Text, txt_ans_b.Text, txt_ans_c.Text, txt_ans_d.Text, chbk_correct_ans_a.Checked, chbk_correct_ans_b.Checked,

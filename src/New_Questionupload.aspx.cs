@@ -22,7 +22,7 @@ public partial class New_Questionupload : System.Web.UI.Page
     #region Page Load Event
     protected void Page_Load(object sender, EventArgs e)
     {
-        url = Request.QueryString["SXDWScb_7sqsXw_cvbD"].ToString().Substring(Request.QueryString["SXDWScb_7sqsXw_cvbD"].ToString().IndexOf("?") + 1);
+        url = Request.QueryString["SXDWScb_7sqsXw_cvbD"].Substring(Request.QueryString["SXDWScb_7sqsXw_cvbD"].IndexOf("?") + 1);
         lnkFinalSelection.Attributes.Add("OnClick", "JavaScript:return Confirmed();");
         lnkFinalSelection3.Attributes.Add("OnClick", "JavaScript:return Confirmed();");
 
@@ -135,7 +135,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lblmsg_ExamDateTime.Text = er.Message.ToString();
+            lblmsg_ExamDateTime.Text = er.Message;
         }
         finally
         {
@@ -161,7 +161,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lblmsg_ExamDateTime.Text = er.Message.ToString();
+            lblmsg_ExamDateTime.Text = er.Message;
         }
         finally
         {
@@ -186,7 +186,7 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     private void Updating_JobExamDetailsStatus()
     {
-        if (HiddenField6.Value.ToString() == "true")
+        if (HiddenField6.Value == "true")
         {
             SqlConnection conn3 = new SqlConnection(conn);
             SqlCommand cmd = null;
@@ -215,7 +215,7 @@ public partial class New_Questionupload : System.Web.UI.Page
             }
             catch (Exception er)
             {
-                lblmsg_ExamDateTime.Text = er.Message.ToString();
+                lblmsg_ExamDateTime.Text = er.Message;
                 trans.Rollback();
             }
             finally
@@ -248,8 +248,8 @@ public partial class New_Questionupload : System.Web.UI.Page
             int length = txt_exam_start_time.Text.LastIndexOf('0');
             string str2 = txt_exam_start_time.Text.Substring(length + 1);
             int index = txt_exam_start_time.Text.IndexOf(':');
-            string school1 = txt_exam_start_time.Text.Substring(0, index);
-            string end_time = school1 + ":" + Txt_slot_duration.Text + str2;
+            string hour = txt_exam_start_time.Text.Substring(0, index);
+            string end_time = hour + ":" + Txt_slot_duration.Text + str2;
             txt_exam_end_time.Text = end_time;
             txt_exam_duration_per_slot.Text = Txt_slot_duration.Text;
             Txt_slot_duration.Text = "";
@@ -312,7 +312,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lbl_msg.Text = er.Message.ToString();
+            lbl_msg.Text = er.Message;
             if (trans != null)
                 trans.Rollback();
         }
@@ -360,14 +360,13 @@ public partial class New_Questionupload : System.Web.UI.Page
                             txt_exam_slot.Text = eachSlot.ToString();
 
                         }
-                        int eachSlot1 = Convert.ToInt32(eachSlot.ToString());
-                        if (eachSlot1 > 0)
+                        if (eachSlot > 0)
                         {
 
                             trans = conn2.BeginTransaction();
                             string query1 = "update JobExamDetails set NoOfSlot=@NoOfSlot where ExamID=@ExamID";
                             cmd = new SqlCommand(query1, conn2);
-                            cmd.Parameters.AddWithValue("@NoOfSlot", eachSlot1.ToString());
+                            cmd.Parameters.AddWithValue("@NoOfSlot", eachSlot.ToString());
                             cmd.Parameters.AddWithValue("@ExamID", lblExamDetails.Text);
                             cmd.Transaction = trans;
                             int rowchange = cmd.ExecuteNonQuery();
@@ -387,7 +386,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                     }
                     catch (Exception er)
                     {
-                        lbl_msg.Text = er.Message.ToString();
+                        lbl_msg.Text = er.Message;
                         if (trans != null)
                             trans.Rollback();
 
@@ -443,7 +442,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lblmsg_ExamDateTime.Text = er.Message.ToString();
+            lblmsg_ExamDateTime.Text = er.Message;
         }
         finally
         {
@@ -524,7 +523,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lblmsg_ExamDateTime.Text = er.Message.ToString();
+            lblmsg_ExamDateTime.Text = er.Message;
 
         }
         finally
@@ -755,13 +754,13 @@ public partial class New_Questionupload : System.Web.UI.Page
                         }
                         else
                         {
-                            lblmsg_ExamDateTime.Text = er.Message.ToString();
+                            lblmsg_ExamDateTime.Text = er.Message;
                             trans.Rollback();
                         }
                     }
                     catch (Exception er)
                     {
-                        lblmsg_ExamDateTime.Text = er.Message.ToString();
+                        lblmsg_ExamDateTime.Text = er.Message;
 
                     }
                     finally
@@ -783,7 +782,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                 catch (Exception er)
                 {
                     trans.Rollback();
-                    lbl_msg.Text = er.Message.ToString();
+                    lbl_msg.Text = er.Message;
 
                 }
                 finally
@@ -934,8 +933,8 @@ public partial class New_Questionupload : System.Web.UI.Page
                                     cmd.Parameters.AddWithValue("@SlotNo", slotno);
                                     cmd.Parameters.AddWithValue("@DateOfExam", txt4.Text);
                                     cmd.Transaction = trans;
-                                    int abc = cmd.ExecuteNonQuery();
-                                    if (abc == 1)
+                                    int bookex = cmd.ExecuteNonQuery();
+                                    if (bookex == 1)
                                     {
                                         string query11 = "update ExamSchedule set ExamDate=@ExamDate where ExamID=@ExamID and NoOfSlot=@NoOfSlot";
                                         cmd = new SqlCommand(query11, conn4);
@@ -990,13 +989,13 @@ public partial class New_Questionupload : System.Web.UI.Page
                     }
                     else
                     {
-                        lblmsg_ExamDateTime.Text = er.Message.ToString();
+                        lblmsg_ExamDateTime.Text = er.Message;
                         trans.Rollback();
                     }
                 }
                 catch (Exception er)
                 {
-                    lblmsg_ExamDateTime.Text = er.Message.ToString();
+                    lblmsg_ExamDateTime.Text = er.Message;
                     trans.Rollback();
                 }
                 finally
@@ -1010,7 +1009,7 @@ public partial class New_Questionupload : System.Web.UI.Page
             }
             catch (Exception er)
             {
-                lblmsg_ExamDateTime.Text = er.Message.ToString();
+                lblmsg_ExamDateTime.Text = er.Message;
                 trans.Rollback();
             }
             finally
@@ -1039,22 +1038,22 @@ public partial class New_Questionupload : System.Web.UI.Page
             conn4.Open();
             trans = conn4.BeginTransaction();
             cmd = new SqlCommand("select SlotNo from Exam_SlotTImeDetails where TimeSlot=@TimeSlot", conn4);
-            cmd.Parameters.AddWithValue("@TimeSlot", HiddenField5.Value.ToString());
+            cmd.Parameters.AddWithValue("@TimeSlot", HiddenField5.Value);
             cmd.Transaction = trans;
             string SlotNo = (string)cmd.ExecuteScalar();
             if (SlotNo != "")
             {
                 string query = "select ScheduledExam from BookExamSlot where SlotNo=@SlotNo and DateOfExam=@DateOfExam";
                 cmd = new SqlCommand(query, conn4);
-                cmd.Parameters.AddWithValue("@SlotNo", HiddenField3.Value.ToString());
-                cmd.Parameters.AddWithValue("@DateOfExam", HiddenField4.Value.ToString());
+                cmd.Parameters.AddWithValue("@SlotNo", HiddenField3.Value);
+                cmd.Parameters.AddWithValue("@DateOfExam", HiddenField4.Value);
                 cmd.Transaction = trans;
                 int ScheduledExam = Convert.ToInt32(cmd.ExecuteScalar());
                 ScheduledExam = ScheduledExam - 1;
                 cmd = new SqlCommand("update BookExamSlot set ScheduledExam=@ScheduledExam where  SlotNo=@SlotNo and DateOfExam=@DateOfExam", conn4);
                 cmd.Parameters.AddWithValue("@ScheduledExam", ScheduledExam);
-                cmd.Parameters.AddWithValue("@SlotNo", HiddenField3.Value.ToString());
-                cmd.Parameters.AddWithValue("@DateOfExam", HiddenField4.Value.ToString());
+                cmd.Parameters.AddWithValue("@SlotNo", HiddenField3.Value);
+                cmd.Parameters.AddWithValue("@DateOfExam", HiddenField4.Value);
                 cmd.Transaction = trans;
                 rowchange = cmd.ExecuteNonQuery();
                 if (rowchange == 1)
@@ -1087,13 +1086,13 @@ public partial class New_Questionupload : System.Web.UI.Page
             }
             else
             {
-                lblmsg_ExamDateTime.Text = er.Message.ToString();
+                lblmsg_ExamDateTime.Text = er.Message;
                 trans.Rollback();
             }
         }
         catch (Exception er)
         {
-            lblmsg_ExamDateTime.Text = er.Message.ToString();
+            lblmsg_ExamDateTime.Text = er.Message;
             trans.Rollback();
         }
         finally
@@ -1183,7 +1182,7 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         catch (Exception er)
         {
-            lbl_msg.Text = er.Message.ToString();
+            lbl_msg.Text = er.Message;
         }
         finally
         {
@@ -1200,7 +1199,6 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
 #endregion 
     #region question upload control
-    //main_001
     protected void lnk_candidate_control_Click(object sender, EventArgs e)
     {
         MultiView1.ActiveViewIndex = 0;
@@ -1215,7 +1213,6 @@ public partial class New_Questionupload : System.Web.UI.Page
             PopulateDropDown();
         }
     }
-    //main_002
     //for typewise question control
       
     protected void lnk_company_control_Click(object sender, EventArgs e)
@@ -1250,9 +1247,9 @@ public partial class New_Questionupload : System.Web.UI.Page
             }
             if (QuestionUploadststus == "1")
             {
-                ddl_examid.Text = lblExamDetails.Text.ToString();                
-                dr_job_id.Text = enc.DescrambleQueryString(url)[1].ToString();//jobid
-                lbl_company_id.Text = enc.DescrambleQueryString(url)[0].ToString();
+                ddl_examid.Text = lblExamDetails.Text;                
+                dr_job_id.Text = enc.DescrambleQueryString(url)[1];//jobid
+                lbl_company_id.Text = enc.DescrambleQueryString(url)[0];
                 MultiView1.ActiveViewIndex = 2;
                 Finalgvquestionnumbershow();
             }
@@ -1261,9 +1258,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     //this method for checking question is given by admin or not.
     private string QuestionUploadststus1()
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         String Status = "";
         SqlConnection conn1 = new SqlConnection(conn);
@@ -1304,12 +1301,11 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     
         //save button click
-    //main_002.1
     protected void Button_ok_Click(object sender, EventArgs e)
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         SqlTransaction trans = null;
         SqlConnection conn1 = new SqlConnection(conn);
@@ -1380,9 +1376,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     private void gvquestionnumbershow()
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         SqlTransaction trans = null;
         SqlConnection conn1 = new SqlConnection(conn);
@@ -1458,7 +1454,6 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
     }
     //save button click
-    //main_002.2  
     //this button click is for insert all the typewise question
     protected void lnkFinalSelection_Click(object sender, EventArgs e)
     {
@@ -1471,9 +1466,9 @@ public partial class New_Questionupload : System.Web.UI.Page
         DataSet ds1;
         SqlCommand cmd1;
 
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         cmd = new SqlCommand("select * from Exam_typewise_questn where ExamID=@ExamID and JobID=@JobID", conn1);
         cmd.Parameters.AddWithValue("@ExamID", examid);
         cmd.Parameters.AddWithValue("@JobID", Jobid);
@@ -1513,9 +1508,9 @@ public partial class New_Questionupload : System.Web.UI.Page
                             cmd.Transaction = trans;
                             int STARTindex = (int)cmd.ExecuteScalar();
                             cmd1 = new SqlCommand("Update Exam_typewise_questn set StartIndex=@StartIndex,EndIndex=@EndIndex,QuestionUploadstatus='1',DueQuestionEntry=@DueQuestionEntry where ExamID=@ExamID and JobID=@JobID and QuestionType=@QuestionType", conn1);
-                            cmd1.Parameters.AddWithValue("@StartIndex", Convert.ToInt32(STARTindex + 1));
-                            cmd1.Parameters.AddWithValue("@EndIndex", Convert.ToInt32(Convert.ToInt32(number * 5) + STARTindex));
-                            cmd1.Parameters.AddWithValue("@DueQuestionEntry", Convert.ToInt32(number * 5));
+                            cmd1.Parameters.AddWithValue("@StartIndex", STARTindex + 1);
+                            cmd1.Parameters.AddWithValue("@EndIndex", number * 5 + STARTindex);
+                            cmd1.Parameters.AddWithValue("@DueQuestionEntry", number * 5);
                             cmd1.Parameters.AddWithValue("@ExamID", examid);
                             cmd1.Parameters.AddWithValue("@JobID", Jobid);
                             cmd1.Parameters.AddWithValue("@QuestionType", QuestionType);
@@ -1526,9 +1521,9 @@ public partial class New_Questionupload : System.Web.UI.Page
                             {
                                 trans.Commit();
                                 MultiView1.ActiveViewIndex = 2;
-                                ddl_examid.Text = lblExamDetails.Text.ToString();
-                                dr_job_id.Text = enc.DescrambleQueryString(url)[1].ToString();//jobid
-                                lbl_company_id.Text = enc.DescrambleQueryString(url)[0].ToString();
+                                ddl_examid.Text = lblExamDetails.Text;
+                                dr_job_id.Text = enc.DescrambleQueryString(url)[1];//jobid
+                                lbl_company_id.Text = enc.DescrambleQueryString(url)[0];
                                 Finalgvquestionnumbershow();
                             }
                         }
@@ -1544,9 +1539,9 @@ public partial class New_Questionupload : System.Web.UI.Page
                             {
                                 trans.Commit();
                                 MultiView1.ActiveViewIndex = 2;
-                                ddl_examid.Text = lblExamDetails.Text.ToString();
-                                dr_job_id.Text = enc.DescrambleQueryString(url)[1].ToString();//jobid
-                                lbl_company_id.Text = enc.DescrambleQueryString(url)[0].ToString();
+                                ddl_examid.Text = lblExamDetails.Text;
+                                dr_job_id.Text = enc.DescrambleQueryString(url)[1];//jobid
+                                lbl_company_id.Text = enc.DescrambleQueryString(url)[0];
                                 Finalgvquestionnumbershow();
                             }
                         }
@@ -1577,9 +1572,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     private void Finalgvquestionnumbershow()
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         SqlTransaction trans = null;
         SqlConnection conn1 = new SqlConnection(conn);
@@ -1619,7 +1614,6 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
     }
 
-    //main_003
     //this button for admin question set
     //method for admin question set
     protected void Admin_Question_set_Click(object sender, EventArgs e)
@@ -1659,7 +1653,6 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
     }
     //for admin question set main binding
-    //main_003.1
     //this is for bind dropdown
     private void ddl_question_type_bind()
     {
@@ -1695,7 +1688,6 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
     }
     //this function is for admin question shoe in gridar
-    //main_003.2
     private void gvadminQuestion()
     {
         SqlCommand cmd = null;
@@ -1835,9 +1827,9 @@ public partial class New_Questionupload : System.Web.UI.Page
         SqlDataAdapter adp = null;
         DataSet ds = null;
         int m = 0;
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string Examid = enc.DescrambleQueryString(url)[2].ToString();
+        string companyid = enc.DescrambleQueryString(url)[0];
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string Examid = enc.DescrambleQueryString(url)[2];
         try
         {
             conn1.Open();
@@ -1876,7 +1868,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                         cmd.Parameters.AddWithValue("@CompanyID", companyid);
                         cmd.Parameters.AddWithValue("@JobID", Jobid);
                         cmd.Parameters.AddWithValue("@ExamID", Examid);
-                        cmd.Parameters.AddWithValue("@QuestionNo", Convert.ToInt32(StartINdex + 1));
+                        cmd.Parameters.AddWithValue("@QuestionNo", StartINdex + 1);
                         cmd.Parameters.AddWithValue("@QuestionType", questiontype);
                         cmd.Parameters.AddWithValue("@QuestionText", question);
                         cmd.Parameters.AddWithValue("@QuestionImage", qimage);
@@ -1892,8 +1884,8 @@ public partial class New_Questionupload : System.Web.UI.Page
                         {
                             string update = "Update Exam_typewise_questn set DueQuestionEntry=@DueQuestionEntry,QuestionEntryNo=@QuestionEntryNo Where JobID=@JobID and Examid=@ExamID and CompanyID=@CompanyID and QuestionType=@QuestionType";
                             cmd = new SqlCommand(update, conn1);
-                            cmd.Parameters.AddWithValue("@DueQuestionEntry", Convert.ToInt32(dueEntery - 1));
-                            cmd.Parameters.AddWithValue("@QuestionEntryNo", Convert.ToInt32(StartINdex + 1));
+                            cmd.Parameters.AddWithValue("@DueQuestionEntry", dueEntery - 1);
+                            cmd.Parameters.AddWithValue("@QuestionEntryNo", StartINdex + 1);
                             cmd.Parameters.AddWithValue("@JobID", Jobid);
                             cmd.Parameters.AddWithValue("@ExamID", Examid);
                             cmd.Parameters.AddWithValue("@CompanyID", companyid);
@@ -1939,7 +1931,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                     cmd.Parameters.AddWithValue("@CompanyID", companyid);
                     cmd.Parameters.AddWithValue("@JobID", Jobid);
                     cmd.Parameters.AddWithValue("@ExamID", Examid);
-                    cmd.Parameters.AddWithValue("@QuestionNo", Convert.ToInt32(insertindex));
+                    cmd.Parameters.AddWithValue("@QuestionNo", insertindex);
                     cmd.Parameters.AddWithValue("@QuestionType", questiontype);
                     cmd.Parameters.AddWithValue("@QuestionText", question);
                     cmd.Parameters.AddWithValue("@QuestionImage", qimage);
@@ -1955,7 +1947,7 @@ public partial class New_Questionupload : System.Web.UI.Page
                     {
                         string update = "Update Exam_typewise_questn set DueQuestionEntry=@DueQuestionEntry,QuestionEntryNo=@QuestionEntryNo Where JobID=@JobID and Examid=@ExamID and CompanyID=@CompanyID and QuestionType=@QuestionType";
                         cmd = new SqlCommand(update, conn1);
-                        cmd.Parameters.AddWithValue("@DueQuestionEntry", Convert.ToInt32(dueEntery - 1));
+                        cmd.Parameters.AddWithValue("@DueQuestionEntry", dueEntery - 1);
                         cmd.Parameters.AddWithValue("@QuestionEntryNo", insertindex);
                         cmd.Parameters.AddWithValue("@JobID", Jobid);
                         cmd.Parameters.AddWithValue("@ExamID", Examid);
@@ -1988,7 +1980,6 @@ public partial class New_Questionupload : System.Web.UI.Page
         }
         return m;
     }
-    //main_003.3
     //this is for select question type
     protected void ddl_question_type_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -2117,13 +2108,13 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     private void image_upload()
     {
-        if (FileUpload_ques_image.PostedFile.FileName.ToString() == "")
+        if (FileUpload_ques_image.PostedFile.FileName == "")
         {
             Session["filepath"] = null;
         }
         else
         {
-            string path1 = FileUpload_ques_image.FileName.ToString();
+            string path1 = FileUpload_ques_image.FileName;
             string path2 = path1.Substring(path1.LastIndexOf("\\") + 1);
             string getext = "";
             string path3 = "";
@@ -2192,9 +2183,9 @@ public partial class New_Questionupload : System.Web.UI.Page
         if (sum == 0)
         {
 
-            string companyid = enc.DescrambleQueryString(url)[0].ToString();
-            string Jobid = enc.DescrambleQueryString(url)[1].ToString();
-            string examid = enc.DescrambleQueryString(url)[2].ToString();
+            string companyid = enc.DescrambleQueryString(url)[0];
+            string Jobid = enc.DescrambleQueryString(url)[1];
+            string examid = enc.DescrambleQueryString(url)[2];
             try
             {
                 conn1.Open();
@@ -2236,8 +2227,8 @@ public partial class New_Questionupload : System.Web.UI.Page
         else
         {
             MultiView1.ActiveViewIndex = 4;
-            lbl_jb_id.Text = enc.DescrambleQueryString(url)[1].ToString();
-            Label_exam1.Text = enc.DescrambleQueryString(url)[2].ToString();
+            lbl_jb_id.Text = enc.DescrambleQueryString(url)[1];
+            Label_exam1.Text = enc.DescrambleQueryString(url)[2];
             gvownexamquestionshow();
             Table2.Visible = false;
         }
@@ -2245,9 +2236,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     //for owm question shoe
     private void gvownexamquestionshow()
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         SqlTransaction trans = null;
         SqlConnection conn1 = new SqlConnection(conn);
@@ -2362,9 +2353,9 @@ public partial class New_Questionupload : System.Web.UI.Page
     //after click the upload button
     protected void Button_submit_replace_Click(object sender, EventArgs e)
     {
-        string examid = lblExamDetails.Text.ToString();
-        string Jobid = enc.DescrambleQueryString(url)[1].ToString();//jobid
-        string companyid = enc.DescrambleQueryString(url)[0].ToString();
+        string examid = lblExamDetails.Text;
+        string Jobid = enc.DescrambleQueryString(url)[1];//jobid
+        string companyid = enc.DescrambleQueryString(url)[0];
         SqlCommand cmd = null;
         SqlTransaction trans = null;
         SqlConnection conn1 = new SqlConnection(conn);
@@ -2421,13 +2412,13 @@ public partial class New_Questionupload : System.Web.UI.Page
     }
     private void updateImage_upload()
     {
-        if (FileUpload1.PostedFile.FileName.ToString() == "")
+        if (FileUpload1.PostedFile.FileName == "")
         {
             Session["filepath"] = null;
         }
         else
         {
-            string path1 = FileUpload1.FileName.ToString();
+            string path1 = FileUpload1.FileName;
             string path2 = path1.Substring(path1.LastIndexOf("\\") + 1);
             string getext = "";
             string path3 = "";
